@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DataGrid_Bsp
+{
+    public partial class App : Application
+    {
+    }
+}
