@@ -35,6 +35,18 @@ namespace Backend.Tests
             return XmlReader.Create(stream);
         }
 
+        /// <summary>Each entity type of the model has exactly the scalar properties that its class declares.</summary>
+        public void MatchesClassesOf(System.Type context)
+        {
+            foreach (EntityType type in Conceptual.GetItems<EntityType>())
+            {
+                var entity = context.Assembly.GetType(context.Namespace + "." + type.Name, true);
+                var declared = entity.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .Where(p => p.IsDefined(typeof(System.Data.Objects.DataClasses.EdmScalarPropertyAttribute), false)).Select(p => p.Name);
+                Assert.Equal(declared.OrderBy(n => n), type.DeclaredProperties.Select(p => p.Name).OrderBy(n => n));
+            }
+        }
+
         public string[] SetNames<T>() where T : EntitySetBase
         {
             return Container.BaseEntitySets.OfType<T>().Select(s => s.Name).OrderBy(n => n).ToArray();

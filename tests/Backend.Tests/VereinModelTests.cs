@@ -40,6 +40,7 @@ namespace Backend.Tests
             Assert.Equal("VereinDBEntities", model.Container.Name);
             Assert.Equal(new[] { "Fahrzeuge", "Mitglieder", "TestTabelle", "Vereine" }, model.SetNames<EntitySet>());
             Assert.Equal(new[] { "FK_Vereine_Mitglieder", "Mitgliedsliste" }, model.SetNames<AssociationSet>());
+            model.MatchesClassesOf(typeof(VereinDBEntities));
 
             var fahrzeuge = model.Conceptual.GetItem<EntityType>("VereinDBModel.Fahrzeuge");
             Assert.True(fahrzeuge.Abstract);
