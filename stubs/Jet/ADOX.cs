@@ -265,7 +265,7 @@ namespace ADOX
                 {
                     properties = new ADODB.Properties();
                     foreach (string name in providerProperties)
-                        properties.Add(name, name == "Nullable" ? (object)true : null);
+                        properties.Add(name, name == "Default" || name == "Description" ? null : (object)(name == "Nullable"));
                 }
             }
         }
@@ -339,7 +339,7 @@ namespace ADOX
             column.Properties["Nullable"].Value = !notNull;
             foreach (ADODB.Property property in column.Properties)
                 if (stored.ContainsKey(property.Name))
-                    property.Value = stored[property.Name];
+                    property.Value = property.Value is bool ? Convert.ToBoolean(stored[property.Name]) : stored[property.Name];
             return column;
         }
 

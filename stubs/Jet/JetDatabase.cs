@@ -175,8 +175,10 @@ namespace JetStandIn
         internal Dictionary<string, object> GetValues(string kind, string owner)
         {
             var values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-            foreach (DataRow row in Query("SELECT Name, Value FROM " + CatalogTable + " WHERE Kind = ? AND Object = ? ORDER BY rowid", kind, owner).Rows)
-                values[(string)row[0]] = row[1] is DBNull ? null : row[1];
+            using (DbCommand command = Command("SELECT Name, Value FROM " + CatalogTable + " WHERE Kind = ? AND Object = ? ORDER BY rowid", kind, owner))
+            using (DbDataReader reader = command.ExecuteReader())
+                while (reader.Read())
+                    values[reader.GetString(0)] = reader.IsDBNull(1) ? null : reader.GetValue(1);
             return values;
         }
 
