@@ -311,17 +311,17 @@ namespace ADOX
 
 			// Encryption also happens through compaction. The encrypted copy goes to Test_BCK.mdb
 			// with the same password, and the following steps swap it in for the source.
-			jet.CompactDatabase("Data Source=c:\\Test.mdb;Jet OLEDB:Database Password=test;",
+			jet.CompactDatabase("Data Source=c:\\test.mdb;Jet OLEDB:Database Password=test;",
 				"Data Source=c:\\Test_BCK.mdb;Jet OLEDB:Encrypt Database=True;Jet OLEDB:Database Password=test");
 
-			if (System.IO.File.Exists("c:\\test_BCK.mdb"))
-				System.IO.File.Delete("c:\\Test.mdb");
+			if (System.IO.File.Exists("c:\\Test_BCK.mdb"))
+				System.IO.File.Delete("c:\\test.mdb");
 
 			// Copy, not Move, is used here. The backup is then deleted only once the target name
 			// exists again.
-			System.IO.File.Copy("c:\\test_BCK.mdb", "c:\\test.mdb");
+			System.IO.File.Copy("c:\\Test_BCK.mdb", "c:\\test.mdb");
 
-			if (System.IO.File.Exists("c:\\Test.mdb"))
+			if (System.IO.File.Exists("c:\\test.mdb"))
 				System.IO.File.Delete("c:\\Test_BCK.mdb");
 
 		}

@@ -21,6 +21,7 @@ namespace JetStandIn
 
         internal readonly SqliteConnection Connection;
         internal readonly string DataSource;
+        readonly string fullPath;
         internal readonly string SystemDatabase;
         internal readonly string UserId;
         internal readonly string Provider;
@@ -28,6 +29,7 @@ namespace JetStandIn
         JetDatabase(string file, DbConnectionStringBuilder settings)
         {
             DataSource = file;
+            fullPath = Path.GetFullPath(file);
             SystemDatabase = Setting(settings, "Jet OLEDB:System database") ?? "SYSTEM.MDW";
             UserId = Setting(settings, "User ID") ?? "Admin";
             Provider = Setting(settings, "Provider");
@@ -111,9 +113,8 @@ namespace JetStandIn
         /// <summary>The databases opened on the same file and not yet closed: Jet's user roster.</summary>
         internal List<JetDatabase> Roster()
         {
-            string path = Path.GetFullPath(DataSource);
             lock (openDatabases)
-                return openDatabases.Where(d => Path.GetFullPath(d.DataSource) == path).ToList();
+                return openDatabases.Where(d => d.fullPath == fullPath).ToList();
         }
 
         public void Dispose()
