@@ -559,57 +559,46 @@ namespace ADOX
     {
     }
 
-    public class Views : NamedCollection<View>
+    /// <summary>The stored queries of one kind: views or procedures.</summary>
+    public class StoredQueries<T> : NamedCollection<T> where T : View, new()
     {
-        readonly Catalog catalog;
+        readonly JetDatabase database;
+        readonly string kind;
 
-        internal Views(Catalog catalog) : base(v => v.Name)
+        internal StoredQueries(Catalog catalog, string kind) : base(q => q.Name)
         {
-            this.catalog = catalog;
-            foreach (string name in catalog.Database.Objects("View"))
-                Items.Add(new View { Kind = "View", Name = name, Database = catalog.Database });
+            database = catalog.Database;
+            this.kind = kind;
+            foreach (string name in database.Objects(kind))
+                Items.Add(new T { Kind = kind, Name = name, Database = database });
         }
 
-        /// <summary>Stores the query and creates it as a SQLite view, so that it can be selected from.</summary>
+        /// <summary>Stores the query with its text; a view is created in SQLite as well, so that it can be selected from.</summary>
         public void Append(string Name, object Command)
         {
             string sql = ((ADODB.Command)Command).CommandText;
-            catalog.Database.Execute("CREATE VIEW " + JetDatabase.Quote(Name) + " AS " + sql.Trim().TrimEnd(';'));
-            Items.Add(StoredQuery.Save(new View(), "View", catalog.Database, Name, sql));
+            if (database.GetValue(kind, Name, "SQL") != null)
+                throw new COMException("Object '" + Name + "' already exists.");
+            if (kind == "View")
+                database.Execute("CREATE VIEW " + JetDatabase.Quote(Name) + " AS " + sql.Trim().TrimEnd(';'));
+            database.SetValue(kind, Name, "SQL", sql);
+            database.SetValue(kind, Name, "DateCreated", DateTime.Now);
+            database.SetValue(kind, Name, "DateModified", DateTime.Now);
+            Items.Add(new T { Kind = kind, Name = Name, Database = database });
         }
     }
 
-    public class Procedures : NamedCollection<Procedure>
+    public class Views : StoredQueries<View>
     {
-        readonly Catalog catalog;
-
-        internal Procedures(Catalog catalog) : base(p => p.Name)
+        internal Views(Catalog catalog) : base(catalog, "View")
         {
-            this.catalog = catalog;
-            foreach (string name in catalog.Database.Objects("Procedure"))
-                Items.Add(new Procedure { Kind = "Procedure", Name = name, Database = catalog.Database });
-        }
-
-        /// <summary>Stores the parameter query with its text.</summary>
-        public void Append(string Name, object Command)
-        {
-            Items.Add(StoredQuery.Save(new Procedure(), "Procedure", catalog.Database, Name, ((ADODB.Command)Command).CommandText));
         }
     }
 
-    static class StoredQuery
+    public class Procedures : StoredQueries<Procedure>
     {
-        internal static T Save<T>(T query, string kind, JetDatabase database, string name, string sql) where T : View
+        internal Procedures(Catalog catalog) : base(catalog, "Procedure")
         {
-            if (database.GetValue(kind, name, "SQL") != null)
-                throw new COMException("Object '" + name + "' already exists.");
-            database.SetValue(kind, name, "SQL", sql);
-            database.SetValue(kind, name, "DateCreated", DateTime.Now);
-            database.SetValue(kind, name, "DateModified", DateTime.Now);
-            query.Kind = kind;
-            query.Name = name;
-            query.Database = database;
-            return query;
         }
     }
 

@@ -15,7 +15,7 @@ namespace Backend.Tests
     {
         const string TestDb = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=c:\\testdb.mdb";
 
-        internal static DataTable Query(string sql, params object[] values)
+        static T Run<T>(string sql, object[] values, Func<OleDbCommand, T> run)
         {
             using (var connection = new OleDbConnection(TestDb))
             {
@@ -24,25 +24,24 @@ namespace Backend.Tests
                 {
                     foreach (object value in values)
                         command.Parameters.AddWithValue("?", value);
-                    var table = new DataTable();
-                    table.Load(command.ExecuteReader());
-                    return table;
+                    return run(command);
                 }
             }
         }
 
+        internal static DataTable Query(string sql, params object[] values)
+        {
+            return Run(sql, values, command =>
+            {
+                var table = new DataTable();
+                table.Load(command.ExecuteReader());
+                return table;
+            });
+        }
+
         internal static void Execute(string sql, params object[] values)
         {
-            using (var connection = new OleDbConnection(TestDb))
-            {
-                connection.Open();
-                using (var command = new OleDbCommand(sql, connection))
-                {
-                    foreach (object value in values)
-                        command.Parameters.AddWithValue("?", value);
-                    command.ExecuteNonQuery();
-                }
-            }
+            Run(sql, values, command => command.ExecuteNonQuery());
         }
 
         internal static void LoadSampleTables()
