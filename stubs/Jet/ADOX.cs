@@ -79,14 +79,30 @@ namespace ADOX
         adRightRead = unchecked((int)0x80000000)
     }
 
+    /// <summary>Its collections are read from the database once per connection, as ADOX reads them until a Refresh.</summary>
     public class Catalog
     {
         ADODB.Connection connection;
+        Tables tables;
+        Views views;
+        Procedures procedures;
+        Groups groups;
+        Users users;
 
         public object ActiveConnection
         {
             get { return connection; }
-            set { connection = (ADODB.Connection)value; }
+            set { Connect((ADODB.Connection)value); }
+        }
+
+        void Connect(ADODB.Connection value)
+        {
+            connection = value;
+            tables = null;
+            views = null;
+            procedures = null;
+            groups = null;
+            users = null;
         }
 
         internal JetDatabase Database
@@ -102,34 +118,35 @@ namespace ADOX
         /// <summary>Creates the database file (refused where it exists) and makes it the active connection.</summary>
         public object Create(string ConnectionString)
         {
-            connection = new ADODB.Connection { ConnectionString = ConnectionString };
-            connection.Database = JetDatabase.Create(ConnectionString);
-            return connection;
+            var created = new ADODB.Connection { ConnectionString = ConnectionString };
+            created.Database = JetDatabase.Create(ConnectionString);
+            Connect(created);
+            return created;
         }
 
         public Tables Tables
         {
-            get { return new Tables(this); }
+            get { return tables ?? (tables = new Tables(this)); }
         }
 
         public Views Views
         {
-            get { return new Views(this); }
+            get { return views ?? (views = new Views(this)); }
         }
 
         public Procedures Procedures
         {
-            get { return new Procedures(this); }
+            get { return procedures ?? (procedures = new Procedures(this)); }
         }
 
         public Groups Groups
         {
-            get { return new Groups(this); }
+            get { return groups ?? (groups = new Groups(this)); }
         }
 
         public Users Users
         {
-            get { return new Users(this, null); }
+            get { return users ?? (users = new Users(this, null)); }
         }
 
         internal void Touch(string table)
@@ -169,6 +186,8 @@ namespace ADOX
     {
         internal Catalog Catalog;
         Columns columns;
+        Indexes indexes;
+        Keys keys;
 
         public string Name { get; set; }
 
@@ -194,12 +213,12 @@ namespace ADOX
 
         public Indexes Indexes
         {
-            get { return new Indexes(this); }
+            get { return indexes ?? (indexes = new Indexes(this)); }
         }
 
         public Keys Keys
         {
-            get { return new Keys(this); }
+            get { return keys ?? (keys = new Keys(this)); }
         }
 
         public ADODB.Properties Properties
@@ -650,9 +669,11 @@ namespace ADOX
 
     public class Group : Account
     {
+        Users users;
+
         public Users Users
         {
-            get { return new Users(Catalog, Name); }
+            get { return users ?? (users = new Users(Catalog, Name)); }
         }
     }
 
