@@ -64,6 +64,7 @@ namespace ADOX
 			Catalog myCat = new Catalog();
 
 			myCat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=c:\\testdb.mdb");
+			((ADODB.Connection)myCat.ActiveConnection).Close();
 		}
 
 		private void Button2_Click(object sender, System.EventArgs e)
@@ -75,6 +76,7 @@ namespace ADOX
 			myCon.Open(null, null, null, 0);
 
 			myCat.ActiveConnection = myCon;
+			myCon.Close();
 		}
 
 		private void Button3_Click(object sender, System.EventArgs e)
@@ -93,6 +95,7 @@ namespace ADOX
 			myTab.Columns.Append("Vorname", DataTypeEnum.adVarWChar, 50);
 
 			myCat.Tables.Append(myTab);
+			myCon.Close();
 		}
 
 		private void Button4_Click(object sender, System.EventArgs e)
@@ -108,6 +111,7 @@ namespace ADOX
 			myTab = myCat.Tables["Kundenstammdaten"];
 
 			MessageBox.Show(myTab.Columns["Nachname"].Type.ToString());
+			myCon.Close();
 
 		}
 
@@ -157,6 +161,7 @@ namespace ADOX
 			myInd.Columns.Append("Nachname", myTab.Columns["Nachname"].Type, myTab.Columns["nachname"].DefinedSize);
 			myInd.Columns.Append("Vorname", myTab.Columns["Vorname"].Type, myTab.Columns["Vorname"].DefinedSize);
 			myTab.Indexes.Append(myInd, null);
+			myCon.Close();
 
 		}
 
@@ -176,6 +181,7 @@ namespace ADOX
 			myInd.Name = "Nachname";
 			myInd.Columns.Append("Nachname", myTab.Columns["Nachname"].Type, myTab.Columns["Nachname"].DefinedSize);
 			myTab.Indexes.Append(myInd, null);
+			myCon.Close();
 		}
 
 		private void Button7_Click(object sender, System.EventArgs e)
@@ -194,6 +200,7 @@ namespace ADOX
 
 			// A plain SELECT without parameters is stored as a view, that is, a saved query.
 			myCat.Views.Append("Abfrage_Test_1", myCmd);
+			myCon.Close();
 		}
 
 		private void Button8_Click(object sender, System.EventArgs e)
@@ -213,6 +220,7 @@ namespace ADOX
 			myCmd.CommandType = ADODB.CommandTypeEnum.adCmdText;
 
 			myCat.Procedures.Append("Abfrage_Test_2", myCmd);
+			myCon.Close();
 		
 		}
 
@@ -242,6 +250,7 @@ namespace ADOX
 
 
 			myCat.Tables["Personen"].Keys.Append(myKey, KeyTypeEnum.adKeyForeign, null, null, null);
+			myCon.Close();
 
 		}
 
@@ -252,6 +261,7 @@ namespace ADOX
 			// The System Database entry ties the new file to a workgroup file. User and group
 			// objects work only through such a file.
 			myCat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=c:\\test.mdb;JET OLEDB:System Database=.\\SYSTEM.MDW");
+			((ADODB.Connection)myCat.ActiveConnection).Close();
 		}
 
 		private void Button11_Click(object sender, System.EventArgs e)
@@ -274,6 +284,7 @@ namespace ADOX
 			// ChangePassword needs the current password, which is empty right after Append, and
 			// then the new one.
 			myCat.Users["Chef"].ChangePassword("","pwChef");
+			myCon.Close();
 		}
 
 		private void Button12_Click(object sender, System.EventArgs e)
@@ -298,6 +309,7 @@ namespace ADOX
 			// The group only gets read rights. Müller has no rights of his own, so he only gets
 			// what the group grants.
 			myCat.Groups["Buchhalter"].SetPermissions("Gehälter", ObjectTypeEnum.adPermObjTable, ActionEnum.adAccessSet, RightsEnum.adRightRead, InheritTypeEnum.adInheritNone, null);
+			myCon.Close();
 		}
 
 		private void Button13_Click(object sender, System.EventArgs e)
@@ -348,6 +360,7 @@ namespace ADOX
 				{
 				}
 			}
+			myCon.Close();
 		}
 
 		private void Button15_Click(object sender, System.EventArgs e)
@@ -416,6 +429,7 @@ namespace ADOX
 					listBox1.Items.Add("        " + myCat.Tables[i].Keys[j].Name + " -> [" + myKeyColumns.Trim() + "]");
 				}
 			}
+			myCon.Close();
 		}
 
 		private void Button16_Click(object sender, System.EventArgs e)
@@ -451,6 +465,7 @@ namespace ADOX
 					}
 				}
 			}
+			myCon.Close();
 		}
 
 		private void Button17_Click(object sender, System.EventArgs e)
@@ -496,6 +511,7 @@ namespace ADOX
 					}
 				}
 			}
+			myCon.Close();
 		}
 
 		private void Button18_Click(object sender, System.EventArgs e)
@@ -518,6 +534,7 @@ namespace ADOX
 				}
 				listBox1.Items.Add("");
 			}
+			myCon.Close();
 
 		}
 
@@ -573,6 +590,7 @@ namespace ADOX
 			listBox1.Items.Add("   adRightDelete: " + ((((int) myPerms) & (int) RightsEnum.adRightDelete) == ((int) RightsEnum.adRightDelete)).ToString());
 			listBox1.Items.Add("   adRightInsert: " + ((((int) myPerms) & (int) RightsEnum.adRightInsert) == ((int) RightsEnum.adRightInsert)).ToString());
 			listBox1.Items.Add("");
+			myCon.Close();
 		}
 
 		private void Button20_Click(object sender, System.EventArgs e)
@@ -612,6 +630,8 @@ namespace ADOX
 				// instead of looping forever.
 				myRs.MoveNext();
 			}
+			myRs.Close();
+			myCon.Close();
 		}
 
 
@@ -638,6 +658,7 @@ namespace ADOX
 			myCol.Properties["Jet OLEDB:AutoGenerate"].Value = true;
 			// adEmpty is passed because the type comes from the Column object.
 			myTab.Columns.Append(myCol, DataTypeEnum.adEmpty, 0);
+			myCon.Close();
 
 		}
 
@@ -683,6 +704,7 @@ namespace ADOX
 
 			// Value is null if the column has no description, and then ToString throws.
 			MessageBox.Show(myCat.Tables["Mitarbeiter"].Columns["Gehalt"].Properties["Description"].Value.ToString());
+			myCon.Close();
 
 
 		}

@@ -214,7 +214,7 @@ namespace ADODB
 
     public class Recordset
     {
-        readonly DataTable rows;
+        DataTable rows;
         int position;
 
         internal Recordset(DataTable rows)
@@ -222,9 +222,19 @@ namespace ADODB
             this.rows = rows;
         }
 
+        DataTable OpenRows
+        {
+            get
+            {
+                if (rows == null)
+                    throw new COMException("Operation is not allowed when the object is closed.");
+                return rows;
+            }
+        }
+
         public bool EOF
         {
-            get { return position >= rows.Rows.Count; }
+            get { return position >= OpenRows.Rows.Count; }
         }
 
         public Fields Fields
@@ -240,6 +250,12 @@ namespace ADODB
         public void MoveNext()
         {
             position++;
+        }
+
+        /// <summary>Releases the rows; the recordset can't be read after it.</summary>
+        public void Close()
+        {
+            rows = null;
         }
     }
 }

@@ -116,16 +116,17 @@ namespace Backend.Tests
             using (var form = new FormHarness())
             {
                 form.Click("Button1");
+                form.Click("Button3");
                 var other = new ADODB.Connection { ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=c:\testdb.mdb;User ID=Gast" };
                 other.Open(null, null, null, 0);
-                // Open now: the catalog's connection from Button1, the other one and Button21's own.
+                // Open now: the other one and Button21's own; each earlier click closed its connection.
                 form.Click("Button21");
-                Assert.Equal(new[] { "Admin", "Gast", "Admin" }, form.ListItems("listBox2").Where(l => l.StartsWith("  Login: ")).Select(l => l.Substring(9)));
+                Assert.Equal(new[] { "Gast", "Admin" }, form.ListItems("listBox2").Where(l => l.StartsWith("  Login: ")).Select(l => l.Substring(9)));
                 Assert.Equal("Computer: " + Environment.MachineName, form.ListItems("listBox2")[0]);
 
                 other.Close();
                 form.Click("Button21");
-                Assert.Equal(new[] { "Admin", "Gast", "Admin", "Admin", "Admin", "Admin" },
+                Assert.Equal(new[] { "Gast", "Admin", "Admin" },
                     form.ListItems("listBox2").Where(l => l.StartsWith("  Login: ")).Select(l => l.Substring(9)));
             }
         }
