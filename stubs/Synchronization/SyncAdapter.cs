@@ -1,5 +1,5 @@
 // Stand-in for Microsoft's Sync Framework (Microsoft.Synchronization.Data.Server), which no registry serves here.
-// It holds only what 004_MobileApp's adapter uses: the table name and the eight commands that the sync runtime
+// It holds only what MobileApp's adapter uses: the table name and the eight commands that the sync runtime
 // would run against SQL Server. It synchronises nothing.
 using System.Data;
 

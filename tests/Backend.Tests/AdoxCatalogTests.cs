@@ -46,7 +46,7 @@ namespace Backend.Tests
 
         internal static void LoadSampleTables()
         {
-            Execute(File.ReadAllText(Path.Combine(ProgramRunner.RepositoryRoot(), "005_ADOX", "Beispieltabellen.sql")));
+            Execute(File.ReadAllText(Path.Combine(ProgramRunner.RepositoryRoot(), "ADOX", "Beispieltabellen.sql")));
         }
 
         static Catalog OpenCatalog()

@@ -15,7 +15,7 @@ namespace Backend.Tests
         [Fact]
         public void HostPrintsItsEndpointAnswersAClientAndEndsOnEnter()
         {
-            using (var host = new ProgramRunner("002_DayOfWeekServiceHost/bin/Debug/net48/DayOfWeekServiceHost.exe"))
+            using (var host = new ProgramRunner("DayOfWeekServiceHost/bin/Debug/net48/DayOfWeekServiceHost.exe"))
             {
                 host.WaitFor("Der Service ist bereit");
                 string banner = host.Output.ToString();
@@ -42,7 +42,7 @@ namespace Backend.Tests
         [Fact]
         public void LibraryExampleHostAnswersOnItsContractNamespace()
         {
-            using (var host = new ProgramRunner("003_DayOfWeekServiceLibrary/example/bin/Debug/net48/DayOfWeekServiceLibraryExample.exe"))
+            using (var host = new ProgramRunner("DayOfWeekServiceLibrary/example/bin/Debug/net48/DayOfWeekServiceLibraryExample.exe"))
             {
                 host.WaitFor("Enter-Taste");
                 var factory = new ChannelFactory<DayOfWeekServiceLibrary.IDayOfWeek>(

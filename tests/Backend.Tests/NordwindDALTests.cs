@@ -14,7 +14,7 @@ namespace Backend.Tests
 
         public NordwindDALTests()
         {
-            File.Copy(Path.Combine(ProgramRunner.RepositoryRoot(), "009_NordwindDAL", "Nordwind.mdb"), file);
+            File.Copy(Path.Combine(ProgramRunner.RepositoryRoot(), "NordwindDAL", "Nordwind.mdb"), file);
             dal.OpenConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file);
         }
 

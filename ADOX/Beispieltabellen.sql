@@ -1,6 +1,6 @@
 -- The sample tables that the ADOX form expects in c:\testdb.mdb: Raeume, Personen (whose RaumID names a room) and
 -- Mitarbeiter (whose column Gehalt has a Description). Load them into a database made by "Datenbank erstellen",
--- from the form's working folder:  sqlite3 'c:\testdb.mdb' < 005_ADOX/Beispieltabellen.sql
+-- from the form's working folder:  sqlite3 'c:\testdb.mdb' < ADOX/Beispieltabellen.sql
 CREATE TABLE Raeume (Id INTEGER PRIMARY KEY, Bezeichnung VARCHAR(50));
 CREATE TABLE Personen (Id INTEGER PRIMARY KEY, Name VARCHAR(50), RaumID INTEGER);
 CREATE TABLE Mitarbeiter (Id INTEGER PRIMARY KEY, Name VARCHAR(50), Gehalt CURRENCY);
