@@ -97,9 +97,7 @@ namespace NordwindDAL
                 }
                 catch (OleDbException e)
                 {
-                    Exception ex = new Exception("Kunde darf nicht gelöscht werden!", e);
-                    
-                    throw ex;
+                    throw new Exception("Kunde darf nicht gelöscht werden!", e);
                 }
             }
         }
