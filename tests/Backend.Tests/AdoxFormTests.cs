@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    // The ADOX form's base: it starts, ADODB connections and the OLE DB provider's schema collections (issue: the form starts).
+    // The ADOX form's base: it starts, ADODB connections and the OLE DB provider's schema collections.
     public class AdoxFormTests
     {
         static void CreateTestDatabase(FormHarness form)
